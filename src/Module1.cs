@@ -1,0 +1,31 @@
+using System;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+namespace SelLangHelp
+{
+    static class Module1
+    {
+        [STAThread]
+        public static void Main()
+        {
+            object GetLcid;
+            string GetVersion;
+            object GetHelpPath;
+            string com;
+            object objShell;
+            objShell = Interaction.CreateObject("WScript.Shell");
+            GetVersion = Conversions.ToString(NewLateBinding.LateGet(objShell, null, "RegRead", new object[] { "HKEY_LOCAL_MACHINE\\SOFTWARE\\Schneider Electric\\UnityConfCatalog\\Package" }, null, null, null));
+            GetLcid = NewLateBinding.LateGet(objShell, null, "RegRead", new object[] { "HKEY_USERS\\.DEFAULT\\Software\\Schneider Electric\\Unity Pro Common\\ProductVersion0\\Language\\Preferred\\LCID" }, null, null, null);
+            // The help folder key is built from the version read above, so that read must come
+            // first; a missing key makes RegRead throw and the program ends before any viewer
+            // starts.
+            GetHelpPath = NewLateBinding.LateGet(objShell, null, "RegRead", new object[] { "HKEY_LOCAL_MACHINE\\SOFTWARE\\Schneider Electric\\Unity Pro " + GetVersion + "\\ProductVersion0\\Install\\HelpPath" }, null, null, null);
+            // The path is quoted because the help folder may contain spaces; "hh" resolves through
+            // the shell search path.
+            com = Conversions.ToString("hh \"" + GetHelpPath + "\\" + GetLcid + "\\PUnit.chm" + '"');
+            // Exec returns at once without waiting for the viewer to close.
+            NewLateBinding.LateCall(objShell, null, "Exec", new object[] { com }, null, null, null, true);
+        }
+
+    }
+}
