@@ -22,7 +22,7 @@ namespace SelLangHelp
             GetHelpPath = NewLateBinding.LateGet(objShell, null, "RegRead", new object[] { "HKEY_LOCAL_MACHINE\\SOFTWARE\\Schneider Electric\\Unity Pro " + GetVersion + "\\ProductVersion0\\Install\\HelpPath" }, null, null, null);
             // The path is quoted because the help folder may contain spaces; "hh" resolves through
             // the shell search path.
-            com = "hh \"" + GetHelpPath + "\\" + GetLcid + "\\PUnit.chm" + '"';
+            com = "hh \"" + GetHelpPath + "\\" + GetLcid + "\\PUnit.chm\"";
             // Exec returns at once without waiting for the viewer to close.
             NewLateBinding.LateCall(objShell, null, "Exec", new object[] { com }, null, null, null, true);
         }
