@@ -11,7 +11,7 @@ namespace SelLangHelp
             object lcid;
             string version;
             object helpPath;
-            string com;
+            string command;
             object objShell;
             objShell = Interaction.CreateObject("WScript.Shell");
             version = Conversions.ToString(NewLateBinding.LateGet(objShell, null, "RegRead", new object[] { "HKEY_LOCAL_MACHINE\\SOFTWARE\\Schneider Electric\\UnityConfCatalog\\Package" }, null, null, null));
@@ -22,9 +22,9 @@ namespace SelLangHelp
             helpPath = NewLateBinding.LateGet(objShell, null, "RegRead", new object[] { "HKEY_LOCAL_MACHINE\\SOFTWARE\\Schneider Electric\\Unity Pro " + version + "\\ProductVersion0\\Install\\HelpPath" }, null, null, null);
             // The path is quoted because the help folder may contain spaces; "hh" resolves through
             // the shell search path.
-            com = "hh \"" + helpPath + "\\" + lcid + "\\PUnit.chm\"";
+            command = "hh \"" + helpPath + "\\" + lcid + "\\PUnit.chm\"";
             // Exec returns at once without waiting for the viewer to close.
-            NewLateBinding.LateCall(objShell, null, "Exec", new object[] { com }, null, null, null, true);
+            NewLateBinding.LateCall(objShell, null, "Exec", new object[] { command }, null, null, null, true);
         }
 
     }
